@@ -1,0 +1,8 @@
+using System;
+
+using Android.Runtime;
+
+/// <summary>
+/// Takes two object references, both raw JNI handles, with a void return.
+/// </summary>
+internal delegate void _JniMarshal_PPLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
