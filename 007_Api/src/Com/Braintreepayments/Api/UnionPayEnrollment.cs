@@ -2,6 +2,7 @@ using System;
 using Com.Braintreepayments.Api;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Braintreepayments.Api {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='UnionPayEnrollment']"

@@ -2,6 +2,7 @@ using System;
 using Com.Braintreepayments.Api.Unionpay;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Braintreepayments.Api.Unionpay {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.braintreepayments.api.unionpay']/class[@name='BuildConfig']"

@@ -1,0 +1,101 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Braintreepayments.Api {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.braintreepayments.api']/interface[@name='FetchMostRecentPaymentMethodCallback']"
+	[Register ("com/braintreepayments/api/FetchMostRecentPaymentMethodCallback", "", "Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallbackInvoker")]
+	public partial interface IFetchMostRecentPaymentMethodCallback : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.braintreepayments.api']/interface[@name='FetchMostRecentPaymentMethodCallback']/method[@name='onResult' and count(parameter)=2 and parameter[1][@type='com.braintreepayments.api.DropInResult'] and parameter[2][@type='java.lang.Exception']]"
+		[Register ("onResult", "(Lcom/braintreepayments/api/DropInResult;Ljava/lang/Exception;)V", "GetOnResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_Handler:Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallbackInvoker, PELBENEX.Mobile.Braintree.DropIn.Droid")]
+		void OnResult (global::Com.Braintreepayments.Api.DropInResult? dropInResult, global::Java.Lang.Exception? error);
+
+	}
+
+	[global::Android.Runtime.RegisterAttribute ("com/braintreepayments/api/FetchMostRecentPaymentMethodCallback", DoNotGenerateAcw=true)]
+	internal class IFetchMostRecentPaymentMethodCallbackInvoker : global::Java.Lang.Object, global::Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallback {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/braintreepayments/api/FetchMostRecentPaymentMethodCallback", typeof (IFetchMostRecentPaymentMethodCallbackInvoker));
+
+		IntPtr class_ref;
+
+		public static new global::Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.braintreepayments.api.FetchMostRecentPaymentMethodCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IFetchMostRecentPaymentMethodCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_;
+#pragma warning disable 0169
+		static Delegate GetOnResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_Handler ()
+		{
+			if (cb_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_ == null)
+				cb_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_);
+			return cb_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_;
+		}
+
+		static void n_OnResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallback __this = global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.IFetchMostRecentPaymentMethodCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Braintreepayments.Api.DropInResult? p0 = global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.DropInResult> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Exception? p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnResult (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_;
+		public unsafe void OnResult (global::Com.Braintreepayments.Api.DropInResult? p0, global::Java.Lang.Exception? p1)
+		{
+			if (id_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Lcom/braintreepayments/api/DropInResult;Ljava/lang/Exception;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Lcom_braintreepayments_api_DropInResult_Ljava_lang_Exception_, __args);
+		}
+
+	}
+}
