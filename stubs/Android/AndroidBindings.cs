@@ -43,8 +43,6 @@ namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : Android.Content.Context {
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
-			SetHandle (Bind.Create (this, typeof (Activity), "android/app/Activity", "()V"), JniHandleOwnership.TransferLocalRef);
 
 		public Android.Content.Intent? Intent {
 			get => Bind.Wrap<Android.Content.Intent> (Bind.Call (this, "getIntent.()Landroid/content/Intent;"));
@@ -66,8 +64,6 @@ namespace AndroidX.Fragment.App {
 	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
 	public class Fragment : Java.Lang.Object {
 		protected Fragment (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Fragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
-			SetHandle (Bind.Create (this, typeof (Fragment), "androidx/fragment/app/Fragment", "()V"), JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -75,8 +71,6 @@ namespace AndroidX.AppCompat.App {
 	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
 	public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity {
 		protected AppCompatActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public AppCompatActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
-			SetHandle (Bind.Create (this, typeof (AppCompatActivity), "androidx/appcompat/app/AppCompatActivity", "()V"), JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -134,11 +128,7 @@ namespace Android.OS {
 		public static Parcel Obtain () => Bind.Wrap<Parcel> (Bind.CallStatic ("android/os/Parcel", "obtain.()Landroid/os/Parcel;"))!;
 		public void WriteInt (int val) => Bind.Call (this, "writeInt.(I)V", val);
 		public void WriteString (string? val) => Bind.Call (this, "writeString.(Ljava/lang/String;)V", val);
-		public int ReadInt () => (int) Bind.Call (this, "readInt.()I")!;
-		public string? ReadString () => (string?) Bind.Call (this, "readString.()Ljava/lang/String;");
 		public void SetDataPosition (int pos) => Bind.Call (this, "setDataPosition.(I)V", pos);
-		public int DataPosition () => (int) Bind.Call (this, "dataPosition.()I")!;
-		public void Recycle () => Bind.Call (this, "recycle.()V");
 	}
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
@@ -155,7 +145,6 @@ namespace Org.Json {
 		public JSONObject () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
 			SetHandle (Bind.Create (this, typeof (JSONObject), "org/json/JSONObject", "()V"), JniHandleOwnership.TransferLocalRef);
 
-		public JSONObject Put (string name, Java.Lang.Object? value) => Bind.Wrap<JSONObject> (Bind.Call (this, "put.(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", name, value))!;
 		public JSONObject Put (string name, string? value) => Bind.Wrap<JSONObject> (Bind.Call (this, "put.(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", name, value))!;
 		public JSONObject Put (string name, bool value) => Bind.Wrap<JSONObject> (Bind.Call (this, "put.(Ljava/lang/String;Z)Lorg/json/JSONObject;", name, value))!;
 		public string GetString (string name) => (string) Bind.Call (this, "getString.(Ljava/lang/String;)Ljava/lang/String;", name)!;
@@ -168,25 +157,16 @@ namespace Org.Json {
 			SetHandle (Bind.Create (this, typeof (JSONArray), "org/json/JSONArray", "()V"), JniHandleOwnership.TransferLocalRef);
 
 		public JSONArray Put (string? value) => Bind.Wrap<JSONArray> (Bind.Call (this, "put.(Ljava/lang/Object;)Lorg/json/JSONArray;", value))!;
-		public JSONArray Put (Java.Lang.Object? value) => Bind.Wrap<JSONArray> (Bind.Call (this, "put.(Ljava/lang/Object;)Lorg/json/JSONArray;", value))!;
-		public int Length () => (int) Bind.Call (this, "length.()I")!;
 		public string GetString (int index) => (string) Bind.Call (this, "getString.(I)Ljava/lang/String;", index)!;
 	}
 }
 
 namespace Android.Gms.Wallet {
 	public static class WalletConstants {
-		public const int TotalPriceStatusNotCurrentlyKnown = 1;
-		public const int TotalPriceStatusEstimated = 2;
 		public const int TotalPriceStatusFinal = 3;
 		public const int BillingAddressFormatMin = 0;
 		public const int BillingAddressFormatFull = 1;
-		public const int CardNetworkAmex = 1;
-		public const int CardNetworkDiscover = 2;
-		public const int CardNetworkJcb = 3;
-		public const int CardNetworkMastercard = 4;
 		public const int CardNetworkVisa = 5;
-		public const int PaymentMethodTokenizationTypePaymentGateway = 1;
 	}
 
 	[Register ("com/google/android/gms/wallet/TransactionInfo", DoNotGenerateAcw = true)]
@@ -196,8 +176,6 @@ namespace Android.Gms.Wallet {
 
 		public static Builder NewBuilder () => Bind.Wrap<Builder> (Bind.CallStatic (Name, $"newBuilder.()L{Name}$Builder;"))!;
 		public string? TotalPrice => (string?) Bind.Call (this, "getTotalPrice.()Ljava/lang/String;");
-		public int TotalPriceStatus => (int) Bind.Call (this, "getTotalPriceStatus.()I")!;
-		public string? CurrencyCode => (string?) Bind.Call (this, "getCurrencyCode.()Ljava/lang/String;");
 
 		[Register ("com/google/android/gms/wallet/TransactionInfo$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : Java.Lang.Object {
@@ -229,7 +207,6 @@ namespace Android.Gms.Wallet {
 	[Register ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters", DoNotGenerateAcw = true)]
 	public sealed class PaymentMethodTokenizationParameters : Java.Lang.Object {
 		internal PaymentMethodTokenizationParameters (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int PaymentMethodTokenizationType => (int) Bind.Call (this, "getPaymentMethodTokenizationType.()I")!;
 		public Android.OS.Bundle Parameters => Bind.Wrap<Android.OS.Bundle> (Bind.Call (this, "getParameters.()Landroid/os/Bundle;"))!;
 	}
 }

@@ -113,8 +113,7 @@ namespace StandIn.Android {
 				.Def ("readParcelable.(Ljava/lang/ClassLoader;)Landroid/os/Parcelable;", (o, a) =>
 					Next<string> (o, "Parcelable") is string name ? Vm.Call (Vm.StaticField (name, "CREATOR.Landroid/os/Parcelable$Creator;")!, "createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", o) : null)
 				.Def ("setDataPosition.(I)V", (o, a) => o.NativeAs<ParcelState> ().Position = (int) a [0]!)
-				.Def ("dataPosition.()I", (o, a) => o.NativeAs<ParcelState> ().Position)
-				.Def ("recycle.()V", (o, a) => { o.NativeAs<ParcelState> ().Data.Clear (); return null; });
+;
 
 			JsonJava.Register ();
 			WalletJava.Register ();
@@ -192,14 +191,12 @@ namespace StandIn.Android {
 				.Init ("(Ljava/lang/String;)V", (o, a) => o.Native = ((JObject) Parse ((string) a [0]!, "{")!).Native)
 				.Def ("put.(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", Put)
 				.Def ("put.(Ljava/lang/String;Z)Lorg/json/JSONObject;", Put)
-				.Def ("opt.(Ljava/lang/String;)Ljava/lang/Object;", (o, a) => Object (o).GetValueOrDefault ((string) a [0]!))
 				.Def ("getString.(Ljava/lang/String;)Ljava/lang/String;", (o, a) => Object (o).TryGetValue ((string) a [0]!, out var v) && v != null
 					? Text (v, quoted: false) : throw Vm.Throw ("org/json/JSONException", $"No value for {a [0]}"))
 				.Def ("toString.()Ljava/lang/String;", (o, a) => Text (o, quoted: true));
 			Vm.Define ("org/json/JSONArray")
 				.Init ("()V", (o, a) => o.Native = new List<object?> ())
 				.Def ("put.(Ljava/lang/Object;)Lorg/json/JSONArray;", (o, a) => { Array (o).Add (a [0]); return o; })
-				.Def ("length.()I", (o, a) => Array (o).Count)
 				.Def ("getString.(I)Ljava/lang/String;", (o, a) => (int) a [0]! < Array (o).Count && Array (o) [(int) a [0]!] is object v
 					? Text (v, quoted: false) : throw Vm.Throw ("org/json/JSONException", $"Index {a [0]} out of range"))
 				.Def ("toString.()Ljava/lang/String;", (o, a) => Text (o, quoted: true));
@@ -272,7 +269,6 @@ namespace StandIn.Android {
 				return o;
 			});
 			Vm.Define ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters")
-				.Def ("getPaymentMethodTokenizationType.()I", (o, a) => o ["type"])
 				.Def ("getParameters.()Landroid/os/Bundle;", (o, a) => o ["parameters"]);
 		}
 

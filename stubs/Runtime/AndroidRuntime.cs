@@ -54,7 +54,6 @@ namespace Android.Runtime {
 
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 		public JValue (bool value) { this.value = new JniArgumentValue (value); }
-		public JValue (int value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject? value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
 
@@ -149,7 +148,7 @@ namespace Android.Runtime {
 	}
 
 	/// <summary>Marshals between a managed dictionary and a java.util.Map (a HashMap on the Java side).</summary>
-	public static class JavaDictionary<K, V> {
+	public static class JavaDictionary<K, V> where K : notnull {
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? map) =>
 			map == null ? IntPtr.Zero : Vm.NewRef (StandIn.Android.JavaUtil.NewMap (map.Select (e => (JNIEnv.ToJava (e.Key), JNIEnv.ToJava (e.Value)))));
 

@@ -13,7 +13,6 @@ namespace Java.Interop {
 	public readonly struct JniObjectReference {
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
@@ -30,16 +29,13 @@ namespace Java.Interop {
 
 		public JniArgumentValue (bool value) { this = default; z = value; }
 		public JniArgumentValue (int value) { this = default; i = value; }
-		public JniArgumentValue (long value) { this = default; j = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
-		public JniArgumentValue (JniObjectReference value) { this = default; l = value.Handle; }
 	}
 
 	public sealed class JniType {
 		internal JniType (JClass c) { Class = c; PeerReference = new JniObjectReference (Vm.NewRef (c, global: true)); }
 		internal JClass Class { get; }
 		public JniObjectReference PeerReference { get; }
-		public string Name => Class.Name;
 	}
 
 	public class JniPeerMembers {

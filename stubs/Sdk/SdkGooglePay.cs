@@ -100,7 +100,7 @@ namespace StandIn.Sdk {
 								["braintree:clientKey"] = Authorization (o),
 							},
 						};
-						var parameters = new JObject (Vm.Class ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters")) { ["type"] = 1, ["parameters"] = bundle };
+						var parameters = new JObject (Vm.Class ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters")) { ["parameters"] = bundle };
 						Result (parameters, JavaUtil.NewList (CardNetworks.Select (n => (object?) JavaCore.Box (n.Network))));
 					});
 				});
