@@ -30,7 +30,7 @@ public class DataTypesTests {
 		var request = GooglePay ();
 		Assert.True (request.AllowPrepaidCards && request.BillingAddressRequired && request.EmailRequired && request.PayPalEnabled && request.PhoneNumberRequired && request.ShippingAddressRequired);
 		Assert.Equal (("DE", "TEST", "gm-7", "Tea Shop"), (request.CountryCode, request.Environment, request.GoogleMerchantId, request.GoogleMerchantName));
-		Assert.Equal ("FULL", request.BillingAddressFormatToString ());
+		Assert.Equal ((WalletConstants.BillingAddressFormatFull, "FULL"), (request.BillingAddressFormat, request.BillingAddressFormatToString ()));
 		Assert.Equal ("4.20", request.TransactionInfo!.TotalPrice);
 		Assert.Equal (new [] { "DE", "AT" }, request.ShippingAddressRequirements!.AllowedCountryCodes);
 		Assert.Equal ("CRYPTOGRAM_3DS", request.GetAllowedAuthMethodsForType ("CARD")!.GetString (1));
