@@ -34,7 +34,6 @@ namespace Android.Content {
 		public string? GetStringExtra (string name) => (string?) Bind.Call (this, "getStringExtra.(Ljava/lang/String;)Ljava/lang/String;", name);
 		public Java.Lang.Object? GetParcelableExtra (string name) => Bind.Wrap<Java.Lang.Object> (Bind.Call (this, "getParcelableExtra.(Ljava/lang/String;)Landroid/os/Parcelable;", name));
 		public Java.IO.ISerializable? GetSerializableExtra (string name) => Bind.Wrap<Java.IO.ISerializable> (Bind.Call (this, "getSerializableExtra.(Ljava/lang/String;)Ljava/io/Serializable;", name));
-		public Android.Net.Uri? Data => Bind.Wrap<Android.Net.Uri> (Bind.Call (this, "getData.()Landroid/net/Uri;"));
 		public ComponentName? Component => Bind.Wrap<ComponentName> (Bind.Call (this, "getComponent.()Landroid/content/ComponentName;"));
 	}
 }
@@ -45,7 +44,6 @@ namespace Android.App {
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public Android.Content.Intent? Intent {
-			get => Bind.Wrap<Android.Content.Intent> (Bind.Call (this, "getIntent.()Landroid/content/Intent;"));
 			set => Bind.Call (this, "setIntent.(Landroid/content/Intent;)V", value);
 		}
 

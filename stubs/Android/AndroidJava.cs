@@ -24,7 +24,6 @@ namespace StandIn.Android {
 
 	public sealed class IntentState {
 		public Dictionary<string, object?> Extras { get; } = new ();
-		public string? Action { get; set; }
 		public JObject? Data { get; set; }
 		public string? ClassName { get; set; }
 	}
@@ -52,13 +51,8 @@ namespace StandIn.Android {
 			Vm.DefineInterface ("java/util/Collection");
 			Vm.DefineInterface ("java/util/List", "java/util/Collection");
 			Vm.DefineInterface ("java/util/Map");
-			Vm.Define ("java/util/ArrayList", "java/lang/Object", "java/util/List")
-				.Init ("()V", (o, a) => o.Native = new List<object?> ())
-				.Def ("size.()I", (o, a) => JavaUtil.Items (o).Count)
-				.Def ("get.(I)Ljava/lang/Object;", (o, a) => JavaUtil.Items (o) [(int) a [0]!])
-				.Def ("add.(Ljava/lang/Object;)Z", (o, a) => { JavaUtil.Items (o).Add (a [0]); return true; });
+			Vm.Define ("java/util/ArrayList", "java/lang/Object", "java/util/List");
 			Vm.Define ("java/util/HashMap", "java/lang/Object", "java/util/Map");
-			Vm.Define ("java/lang/ClassLoader");
 
 			Vm.Define ("android/content/Context").Init ("()V", (o, a) => null);
 			Vm.Define ("android/app/Activity", "android/content/Context")
@@ -67,7 +61,6 @@ namespace StandIn.Android {
 				.Def ("setResult.(ILandroid/content/Intent;)V", (o, a) => { State (o).ResultCode = (int) a [0]!; State (o).ResultData = (JObject?) a [1]; return null; })
 				.Def ("finish.()V", (o, a) => State (o).Finishing = true)
 				.Def ("isFinishing.()Z", (o, a) => State (o).Finishing)
-				.Def ("getIntent.()Landroid/content/Intent;", (o, a) => State (o).Intent)
 				.Def ("setIntent.(Landroid/content/Intent;)V", (o, a) => State (o).Intent = (JObject?) a [0]);
 			Vm.Define ("androidx/fragment/app/FragmentActivity", "android/app/Activity").Init ("()V", (o, a) => null);
 			Vm.Define ("androidx/appcompat/app/AppCompatActivity", "androidx/fragment/app/FragmentActivity").Init ("()V", (o, a) => null);
@@ -79,20 +72,18 @@ namespace StandIn.Android {
 
 			Vm.Define ("android/net/Uri")
 				.Def ("toString.()Ljava/lang/String;", (o, a) => o.Native)
-				.Def ("getQueryParameter.(Ljava/lang/String;)Ljava/lang/String;", (o, a) => QueryParameter ((string) o.Native!, (string) a [0]!))
 				.Static ("parse.(Ljava/lang/String;)Landroid/net/Uri;", a => new JObject (Vm.Class ("android/net/Uri")) { Native = a [0] ?? throw Vm.Throw ("java/lang/NullPointerException", "uriString") });
 			Vm.Define ("android/content/ComponentName").Def ("getClassName.()Ljava/lang/String;", (o, a) => o ["className"]);
 			Vm.Define ("android/content/Intent")
 				.Init ("()V", (o, a) => null)
 				.Init ("(Landroid/content/Context;Ljava/lang/Class;)V", (o, a) => IntentOf (o).ClassName = ((JClass) a [1]!).Name.Replace ('/', '.'))
-				.Init ("(Ljava/lang/String;Landroid/net/Uri;)V", (o, a) => { IntentOf (o).Action = (string?) a [0]; return IntentOf (o).Data = (JObject?) a [1]; })
+				.Init ("(Ljava/lang/String;Landroid/net/Uri;)V", (o, a) => IntentOf (o).Data = (JObject?) a [1])
 				.Def ("putExtra.(Ljava/lang/String;Ljava/lang/String;)Landroid/content/Intent;", PutExtra)
 				.Def ("putExtra.(Ljava/lang/String;Landroid/os/Parcelable;)Landroid/content/Intent;", PutExtra)
 				.Def ("putExtra.(Ljava/lang/String;Ljava/io/Serializable;)Landroid/content/Intent;", PutExtra)
 				.Def ("getStringExtra.(Ljava/lang/String;)Ljava/lang/String;", (o, a) => Extra (o, a, "java/lang/String"))
 				.Def ("getParcelableExtra.(Ljava/lang/String;)Landroid/os/Parcelable;", (o, a) => Extra (o, a, "android/os/Parcelable"))
 				.Def ("getSerializableExtra.(Ljava/lang/String;)Ljava/io/Serializable;", (o, a) => Extra (o, a, "java/io/Serializable"))
-				.Def ("getData.()Landroid/net/Uri;", (o, a) => IntentOf (o).Data)
 				.Def ("getComponent.()Landroid/content/ComponentName;", (o, a) => IntentOf (o).ClassName is string n ? new JObject (Vm.Class ("android/content/ComponentName")) { ["className"] = n } : null);
 			Vm.Define ("android/os/Bundle").Def ("getString.(Ljava/lang/String;)Ljava/lang/String;", (o, a) => o.NativeAs<Dictionary<string, object?>> ().GetValueOrDefault ((string) a [0]!) as string);
 
@@ -123,9 +114,7 @@ namespace StandIn.Android {
 			JavaCore.Enum ("com/braintreepayments/cardform/utils/CardType", CardTypes);
 
 			Vm.Define ("com/braintreepayments/api/BrowserSwitchResult")
-				.Init ("(ILandroid/net/Uri;)V", (o, a) => { o ["status"] = a [0]; return o ["deepLinkUrl"] = a [1]; })
-				.Def ("getStatus.()I", (o, a) => o ["status"])
-				.Def ("getDeepLinkUrl.()Landroid/net/Uri;", (o, a) => o ["deepLinkUrl"]);
+				.Init ("(ILandroid/net/Uri;)V", (o, a) => { o ["status"] = a [0]; return o ["deepLinkUrl"] = a [1]; });
 		}
 
 		/// <summary>The card brands the card form knows, in its declaration order.</summary>

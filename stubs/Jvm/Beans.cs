@@ -47,8 +47,7 @@ namespace StandIn.Jvm {
 				return null;
 			});
 			var creator = Vm.Define (c.Name + "$Creator", "java/lang/Object", "android/os/Parcelable$Creator")
-				.Def ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", (o, a) => Vm.New (c.Name, "(Landroid/os/Parcel;)V", a [0]))
-				.Def ("newArray.(I)[Ljava/lang/Object;", (o, a) => new JArray ($"L{c.Name};", new object? [(int) a [0]!]));
+				.Def ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", (o, a) => Vm.New (c.Name, "(Landroid/os/Parcel;)V", a [0]));
 			c.StaticFields ["CREATOR.Landroid/os/Parcelable$Creator;"] = new JObject (creator);
 			return c;
 		}

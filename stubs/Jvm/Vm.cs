@@ -41,10 +41,9 @@ namespace StandIn.Jvm {
 	}
 
 	public sealed class JClass {
-		public JClass (string name, JClass? super, bool isInterface = false) { Name = name; Super = super; IsInterface = isInterface; }
+		public JClass (string name, JClass? super) { Name = name; Super = super; }
 		public string Name { get; }
 		public JClass? Super { get; }
-		public bool IsInterface { get; }
 		public List<JClass> Interfaces { get; } = new ();
 		/// <summary>Instance methods and constructors ("&lt;init&gt;.(sig)V"); a null entry is abstract.</summary>
 		public Dictionary<string, JMethod?> Methods { get; } = new ();
@@ -114,7 +113,7 @@ namespace StandIn.Jvm {
 
 		public static JClass DefineInterface (string name, params string [] supers)
 		{
-			var c = new JClass (name, null, isInterface: true);
+			var c = new JClass (name, null);
 			foreach (var i in supers)
 				c.Interfaces.Add (Class (i));
 			lock (gate)
@@ -298,8 +297,6 @@ namespace StandIn.Jvm {
 				throw (Exception) Java.Lang.Object.GetObject<Java.Lang.Throwable> (NewRef (e.Throwable), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
-
-		public static void Run (Action call) => Run<object?> (() => { call (); return null; });
 
 		// ---- managed peers --------------------------------------------------------------------
 

@@ -88,7 +88,6 @@ namespace Android.Runtime {
 		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId) => (int) Call (handle, methodId, null)!;
 		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* args) => (int) Call (handle, methodId, args)!;
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => Vm.NewRef (Call (handle, methodId, null));
-		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* args) => Vm.NewRef (Call (handle, methodId, args));
 
 		public static IntPtr NewArray (byte[]? array) => array == null ? IntPtr.Zero : Vm.NewRef (new JArray ("B", array.Select (b => (object?) (sbyte) b).ToArray ()));
 
@@ -164,12 +163,8 @@ namespace Android.Runtime {
 	}
 
 	public static class TypeManager {
-		static readonly List<(string [] Packages, Converter<string, Type?> [] Lookups)> registered = new ();
-
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
-			lock (registered)
-				registered.Add ((packages, lookups));
 		}
 
 		/// <summary>Mappings are "java/name:Managed.Type, Assembly" lines.</summary>

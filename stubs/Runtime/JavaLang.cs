@@ -200,7 +200,6 @@ namespace StandIn.Jvm {
 
 			Vm.Define ("java/lang/Enum", "java/lang/Object", "java/io/Serializable", "java/lang/Comparable")
 				.Def ("name.()Ljava/lang/String;", (o, a) => o ["name"])
-				.Def ("ordinal.()I", (o, a) => o ["ordinal"])
 				.Def ("toString.()Ljava/lang/String;", (o, a) => o ["name"]);
 		}
 
@@ -218,7 +217,7 @@ namespace StandIn.Jvm {
 			var c = Vm.Define (name, "java/lang/Enum");
 			var all = new JObject [constants.Length];
 			for (int i = 0; i < constants.Length; i++) {
-				all [i] = new JObject (c) { ["name"] = constants [i], ["ordinal"] = i };
+				all [i] = new JObject (c) { ["name"] = constants [i] };
 				init?.Invoke (all [i], i);
 				c.StaticFields [$"{constants [i]}.L{name};"] = all [i];
 			}
