@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Runtime;
 using Java.Interop;
 
@@ -84,8 +83,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			if (id_onResult_Lcom_google_android_gms_wallet_PaymentMethodTokenizationParameters_Ljava_util_Collection_ == IntPtr.Zero)
 				id_onResult_Lcom_google_android_gms_wallet_PaymentMethodTokenizationParameters_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Lcom/google/android/gms/wallet/PaymentMethodTokenizationParameters;Ljava/util/Collection;)V");
-			// The collection goes to Java as a new java.util.List, which is released after the call.
-			IntPtr native_p1 = p1 == null ? IntPtr.Zero : global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p1.ToList ());
+			IntPtr native_p1 = global::Android.Runtime.JavaCollection<global::Java.Lang.Integer>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);

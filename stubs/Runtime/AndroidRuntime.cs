@@ -133,8 +133,10 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IList<T>? items) => items == null ? IntPtr.Zero : Vm.NewRef (StandIn.Android.JavaUtil.NewList (items.Select (i => JNIEnv.ToJava (i))));
 	}
 
-	/// <summary>Reads a java.util.Collection into a managed collection.</summary>
+	/// <summary>Marshals between a managed collection and a java.util.Collection (an ArrayList on the Java side).</summary>
 	public static class JavaCollection<T> {
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => items == null ? IntPtr.Zero : Vm.NewRef (StandIn.Android.JavaUtil.NewList (items.Select (i => JNIEnv.ToJava (i))));
+
 		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (Vm.Deref (handle) is not JObject list)
