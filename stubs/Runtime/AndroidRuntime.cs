@@ -130,7 +130,7 @@ namespace Android.Runtime {
 
 	/// <summary>Marshals between a managed list and a java.util.List (an ArrayList on the Java side).</summary>
 	public static class JavaList<T> {
-		public static IntPtr ToLocalJniHandle (IList<T>? items) => items == null ? IntPtr.Zero : Vm.NewRef (StandIn.Android.JavaUtil.NewList (items.Select (i => JNIEnv.ToJava (i))));
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaCollection<T>.ToLocalJniHandle (items);
 	}
 
 	/// <summary>Marshals between a managed collection and a java.util.Collection (an ArrayList on the Java side).</summary>
