@@ -304,8 +304,7 @@ namespace Com.Braintreepayments.Api {
 			get {
 				// Each read calls into Java again; nothing is cached on the managed side, so the
 				// value always reflects the Java object's current state.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLiabilityShiftPossible.()Z", this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLiabilityShiftPossible.()Z", this, null);
 			}
 		}
 
@@ -329,8 +328,7 @@ namespace Com.Braintreepayments.Api {
 		public unsafe virtual bool IsLiabilityShifted {
 			[Register ("isLiabilityShifted", "()Z", "GetIsLiabilityShiftedHandler")]
 			get {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLiabilityShifted.()Z", this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLiabilityShifted.()Z", this, null);
 			}
 		}
 
@@ -552,8 +550,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			// The return value is whatever the Java implementation reports; this wrapper does not
 			// interpret it.
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
 		}
 
 		static Delegate? cb_wasVerified;
@@ -580,8 +577,7 @@ namespace Com.Braintreepayments.Api {
 		[Register ("wasVerified", "()Z", "GetWasVerifiedHandler")]
 		public unsafe virtual bool WasVerified ()
 		{
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("wasVerified.()Z", this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("wasVerified.()Z", this, null);
 		}
 
 		static Delegate? cb_writeToParcel_Landroid_os_Parcel_I;

@@ -96,8 +96,7 @@ namespace Com.Braintreepayments.Api {
 				const string __id = "isPayPalPreferred.()Z";
 
 				// No arguments, so null is passed instead of an argument buffer.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;	
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -112,8 +111,7 @@ namespace Com.Braintreepayments.Api {
 			get {
 				const string __id = "isVenmoPreferred.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;	
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 

@@ -55,7 +55,7 @@ namespace Com.Braintreepayments.Api {
 
 			// Passing the runtime type, not this class, lets a managed subclass get its own Java
 			// class.
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor, so
 			// that callbacks made from that constructor find this peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -51,7 +51,7 @@ namespace Com.Braintreepayments.Api {
 			// The runtime type is passed so a managed subclass gets its own Java class. The handle
 			// is set before FinishCreateInstance, so calls made from the Java constructor reach
 			// this peer.
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

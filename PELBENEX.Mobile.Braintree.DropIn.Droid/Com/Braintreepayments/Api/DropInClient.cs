@@ -10,15 +10,15 @@ namespace Com.Braintreepayments.Api {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='DropInClient']/field[@name='EXTRA_AUTHORIZATION']"
 		[Register ("EXTRA_AUTHORIZATION")]
-		public  const string ExtraAuthorization = (string) "com.braintreepayments.api.EXTRA_AUTHORIZATION";
+		public const string ExtraAuthorization = "com.braintreepayments.api.EXTRA_AUTHORIZATION";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='DropInClient']/field[@name='EXTRA_CHECKOUT_REQUEST']"
 		[Register ("EXTRA_CHECKOUT_REQUEST")]
-		public  const string ExtraCheckoutRequest = (string) "com.braintreepayments.api.EXTRA_CHECKOUT_REQUEST";
+		public const string ExtraCheckoutRequest = "com.braintreepayments.api.EXTRA_CHECKOUT_REQUEST";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='DropInClient']/field[@name='EXTRA_SESSION_ID']"
 		[Register ("EXTRA_SESSION_ID")]
-		public  const string ExtraSessionId = (string) "com.braintreepayments.api.EXTRA_SESSION_ID";
+		public const string ExtraSessionId = "com.braintreepayments.api.EXTRA_SESSION_ID";
 		/// <summary>
 		/// All constructor and method lookups resolve against this Java class, so the name must
 		/// match it exactly.
@@ -73,7 +73,7 @@ namespace Com.Braintreepayments.Api {
 				// object, and FinishCreateInstance runs the Java constructor with these values.
 				// The handle is set between the two steps, so callbacks from the constructor reach
 				// this peer.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Ljava/lang/String;Lcom/braintreepayments/api/DropInRequest;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Ljava/lang/String;Lcom/braintreepayments/api/DropInRequest;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Ljava/lang/String;Lcom/braintreepayments/api/DropInRequest;)V", this, __args);
 			} finally {

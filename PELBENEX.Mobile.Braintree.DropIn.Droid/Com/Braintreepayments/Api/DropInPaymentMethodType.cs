@@ -241,8 +241,7 @@ namespace Com.Braintreepayments.Api
 			[Register ("getDrawable", "()I", "")]
 			get {
 				const string __id = "getDrawable.()I";
-				int __ret = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __ret;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			} 
 		}
 		[Register ("getCardsTypes", "(Ljava/util/List;)[Lcom/braintreepayments/cardform/utils/CardType;", "")]
@@ -271,8 +270,7 @@ namespace Com.Braintreepayments.Api
 			[Register ("getLocalizedName", "()I", "")]
 			get {
 				const string __id = "getLocalizedName.()I";
-				int __ret = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __ret;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			} 
 		}
 		/// <summary>
@@ -301,8 +299,7 @@ namespace Com.Braintreepayments.Api
 			[Register ("getVaultedDrawable", "()I", "")]
 			get {
 				const string __id = "getVaultedDrawable.()I";
-				int __ret = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __ret;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			} 
 		}
 		[Register ("values", "()[Lcom/braintreepayments/api/DropInPaymentMethodType;", "")]

@@ -71,12 +71,12 @@ namespace Com.Braintreepayments.Api
 			// example a managed subclass being created from Java, and the runtime has attached the
 			// peer. Creating a second Java instance would leave two Java objects behind one
 			// wrapper, so return early.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The runtime type is passed instead of DropInRequest so that a managed subclass is
 			// created as its own Java type rather than as a plain DropInRequest.
-			var o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// For a managed subclass, StartCreateInstance only allocates the Java object, and its
 			// constructor runs in FinishCreateInstance after SetHandle. Any virtual call the Java
 			// constructor makes back into managed code therefore finds this peer already attached.
@@ -92,7 +92,7 @@ namespace Com.Braintreepayments.Api
 		{
 			// This rebuilds a request from a Parcel and uses the same already-attached check as
 			// the default constructor.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -100,7 +100,7 @@ namespace Com.Braintreepayments.Api
 				// A null parcel reaches Java as a null reference. It is not checked on the managed
 				// side.
 				__args [0] = new JniArgumentValue ((@in == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @in).Handle);
-				var o = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", ((object) this).GetType (), __args);
+				var o = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __args);
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
 			} finally {
@@ -169,8 +169,7 @@ namespace Com.Braintreepayments.Api
 					// When this is a plain DropInRequest, InvokeVirtual dispatches through Java.
 					// For a managed subclass it calls this class's Java method non-virtually, so a
 					// base call from a managed override does not loop back into that override.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -227,8 +226,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isCardDisabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -285,8 +283,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "getCardholderNameStatus.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -341,8 +338,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isGooglePayDisabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -464,8 +460,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "getMaskCardNumber.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -518,8 +513,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "getMaskSecurityCode.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -574,8 +568,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isPayPalDisabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -690,8 +683,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "getRequestThreeDSecureVerification.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -808,8 +800,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "getVaultCardDefaultValue.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -864,8 +855,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isVaultManagerEnabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -918,8 +908,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "getVaultVenmoDefaultValue.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -973,8 +962,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isVenmoDisabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -1031,8 +1019,7 @@ namespace Com.Braintreepayments.Api
 			// The value comes from the Java implementation, and nothing in this method alters it.
 			const string __id = "describeContents.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}

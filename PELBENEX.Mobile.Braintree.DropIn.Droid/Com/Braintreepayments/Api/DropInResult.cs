@@ -17,13 +17,13 @@ namespace Com.Braintreepayments.Api {
 		/// exactly, or a lookup on the receiving screen finds nothing.
 		/// </summary>
 		[Register ("EXTRA_DROP_IN_RESULT")]
-		public const string ExtraDropInResult = (string) "com.braintreepayments.api.dropin.EXTRA_DROP_IN_RESULT";
+		public const string ExtraDropInResult = "com.braintreepayments.api.dropin.EXTRA_DROP_IN_RESULT";
 
 		/// <summary>
 		/// Intent extra key for an error. It must match the Java constant in the same way.
 		/// </summary>
 		[Register ("EXTRA_ERROR")]
-		public const string ExtraError = (string) "com.braintreepayments.api.dropin.EXTRA_ERROR";
+		public const string ExtraError = "com.braintreepayments.api.dropin.EXTRA_ERROR";
 
 		[global::Android.Runtime.RegisterAttribute ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator? Creator {
@@ -74,7 +74,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			// A non-zero handle means the Java side already built this peer. Creating another Java
 			// object here would leave two objects for one wrapper.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -230,8 +230,7 @@ namespace Com.Braintreepayments.Api {
 		public virtual unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
 		static global::System.Delegate? cb_writeToParcel_Landroid_os_Parcel_I;

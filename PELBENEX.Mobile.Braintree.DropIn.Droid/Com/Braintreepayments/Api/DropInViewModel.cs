@@ -44,7 +44,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			// Skips creation when the Java side already built this peer, so only one Java object
 			// backs this wrapper.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";

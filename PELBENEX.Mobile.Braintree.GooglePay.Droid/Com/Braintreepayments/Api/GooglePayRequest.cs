@@ -146,8 +146,7 @@ namespace Com.Braintreepayments.Api
 				const string __id = "getAllowPrepaidCards.()Z";
 
 				// A null argument block is passed because the Java getter takes no parameters.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			// The setter has its own connector. Overriding only the getter in a subclass leaves
 			// the Java setter bound to the base implementation.
@@ -203,8 +202,7 @@ namespace Com.Braintreepayments.Api
 
 				// The value comes back as a raw int. Nothing here limits it to a range or maps it
 				// to named constants.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 			[Register ("setBillingAddressFormat", "(I)V", "GetSetBillingAddressFormat_IHandler")]
 			set {
@@ -255,8 +253,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isBillingAddressRequired.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setBillingAddressRequired", "(Z)V", "GetSetBillingAddressRequired_ZHandler")]
 			set {
@@ -376,8 +373,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isEmailRequired.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setEmailRequired", "(Z)V", "GetSetEmailRequired_ZHandler")]
 			set {
@@ -609,8 +605,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isPayPalEnabled.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setPayPalEnabled", "(Z)V", "GetSetPayPalEnabled_ZHandler")]
 			set {
@@ -661,8 +656,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isPhoneNumberRequired.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setPhoneNumberRequired", "(Z)V", "GetSetPhoneNumberRequired_ZHandler")]
 			set {
@@ -713,8 +707,7 @@ namespace Com.Braintreepayments.Api
 			get {
 				const string __id = "isShippingAddressRequired.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			[Register ("setShippingAddressRequired", "(Z)V", "GetSetShippingAddressRequired_ZHandler")]
 			set {
@@ -914,8 +907,7 @@ namespace Com.Braintreepayments.Api
 		{
 			const string __id = "describeContents.()I";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
 		static Delegate? cb_getAllowedAuthMethodsForType_Ljava_lang_String_;
@@ -933,8 +925,7 @@ namespace Com.Braintreepayments.Api
 			string? type = JNIEnv.GetString (native_type, JniHandleOwnership.DoNotTransfer);
 			// The type string from Java may be null. It is passed on as-is, and the returned array
 			// becomes a new local reference, or zero for null.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetAllowedAuthMethodsForType (type!));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetAllowedAuthMethodsForType (type!));
 		}
 #pragma warning restore 0169
 
@@ -973,8 +964,7 @@ namespace Com.Braintreepayments.Api
 		{
 			var __this = Java.Lang.Object.GetObject<Com.Braintreepayments.Api.GooglePayRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? type = JNIEnv.GetString (native_type, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetAllowedCardNetworksForType (type!));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetAllowedCardNetworksForType (type!));
 		}
 #pragma warning restore 0169
 
@@ -1012,8 +1002,7 @@ namespace Com.Braintreepayments.Api
 		{
 			var __this = Java.Lang.Object.GetObject<Com.Braintreepayments.Api.GooglePayRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? type = JNIEnv.GetString (native_type, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetAllowedPaymentMethod (type!));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetAllowedPaymentMethod (type!));
 		}
 #pragma warning restore 0169
 
@@ -1049,8 +1038,7 @@ namespace Com.Braintreepayments.Api
 		{
 			var __this = Java.Lang.Object.GetObject<Com.Braintreepayments.Api.GooglePayRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? type = JNIEnv.GetString (native_type, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetTokenizationSpecificationForType (type!));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetTokenizationSpecificationForType (type!));
 		}
 #pragma warning restore 0169
 

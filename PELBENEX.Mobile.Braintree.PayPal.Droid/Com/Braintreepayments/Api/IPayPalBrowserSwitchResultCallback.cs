@@ -102,7 +102,7 @@ namespace Com.Braintreepayments.Api
 			// A null argument is passed to Java as a zero handle, which Java reads as null.
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onResult_Lcom_braintreepayments_api_PayPalAccountNonce_Ljava_lang_Exception_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Lcom_braintreepayments_api_PayPalAccountNonce_Ljava_lang_Exception_, __args);
 		}
 		
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/braintreepayments/api/PayPalBrowserSwitchResultCallback", typeof (IPayPalBrowserSwitchResultCallbackInvoker));

@@ -93,7 +93,7 @@ namespace Com.Braintreepayments.Api
 			JValue* __args = stackalloc JValue [1];
 			// A null exception is passed to Java as a zero handle.
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onResult_Ljava_lang_Exception_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Ljava_lang_Exception_, __args);
 		}
 		
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/braintreepayments/api/PayPalFlowStartedCallback", typeof (IPayPalFlowStartedCallbackInvoker));

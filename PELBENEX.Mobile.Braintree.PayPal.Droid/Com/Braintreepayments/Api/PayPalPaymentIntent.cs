@@ -14,11 +14,11 @@ namespace Com.Braintreepayments.Api {
 		/// it is, in lower case.
 		/// </summary>
 		[global::Android.Runtime.Register ("AUTHORIZE")]
-		public const string Authorize = (string) "authorize";
+		public const string Authorize = "authorize";
 		[global::Android.Runtime.Register ("ORDER")]
-		public const string Order = (string) "order";
+		public const string Order = "order";
 		[global::Android.Runtime.Register ("SALE")]
-		public const string Sale = (string) "sale";
+		public const string Sale = "sale";
 		internal PayPalPaymentIntent () {}
 	}
 	
@@ -102,7 +102,7 @@ namespace Com.Braintreepayments.Api {
 				id_annotationType = JNIEnv.GetMethodID (class_ref, "annotationType", "()Ljava/lang/Class;");
 			// TransferLocalRef lets the wrapper take over, and later free, the local ref returned
 			// by the call.
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 		}
 		
 		static Delegate? cb_equals_Ljava_lang_Object_;
@@ -121,8 +121,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.IPayPalPaymentIntent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Equals (obj);
-			return __ret;
+			return __this.Equals (obj);
 		}
 #pragma warning restore 0169
 
@@ -134,8 +133,7 @@ namespace Com.Braintreepayments.Api {
 			JValue* __args = stackalloc JValue [1];
 			// JValue takes the object's handle, and a null obj goes to Java as null.
 			__args [0] = new JValue (obj);
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_equals_Ljava_lang_Object_, __args);
-			return __ret;
+			return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 		}
 
 		static Delegate? cb_hashCode;
@@ -163,7 +161,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			if (id_hashCode == IntPtr.Zero)
 				id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_hashCode);
+			return JNIEnv.CallIntMethod (Handle, id_hashCode);
 		}
 
 		static Delegate? cb_toString;
@@ -190,7 +188,7 @@ namespace Com.Braintreepayments.Api {
 				id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
 			// The local string ref is handed to GetString, which reads it and takes over its
 			// release.
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/braintreepayments/api/PayPalPaymentIntent", typeof (IPayPalPaymentIntentInvoker));

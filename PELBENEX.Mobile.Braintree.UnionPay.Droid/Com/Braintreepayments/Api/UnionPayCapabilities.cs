@@ -57,8 +57,7 @@ namespace Com.Braintreepayments.Api {
 			[Register ("isUnionPay", "()Z", "GetIsUnionPayHandler")]
 			get {
 				const string __id = "isUnionPay.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -83,8 +82,7 @@ namespace Com.Braintreepayments.Api {
 			[Register ("isSupported", "()Z", "GetIsSupportedHandler")]
 			get {
 				const string __id = "isSupported.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 

@@ -40,7 +40,7 @@ namespace Com.Braintreepayments.Api {
 		[Register (".ctor", "()V", "")]
 		public unsafe UnionPayCard () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);

@@ -82,7 +82,7 @@ namespace Com.Braintreepayments.Api {
 		{
 			// A managed subclass created from Java already has a handle here. Creating a second
 			// Java instance would leave two peers for one object.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {

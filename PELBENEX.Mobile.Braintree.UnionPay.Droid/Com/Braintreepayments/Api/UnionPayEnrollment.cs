@@ -108,8 +108,7 @@ namespace Com.Braintreepayments.Api {
 			[Register ("isSmsCodeRequired", "()Z", "GetIsSmsCodeRequiredHandler")]
 			get {
 				const string __id = "isSmsCodeRequired.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 

@@ -13,15 +13,15 @@ namespace Com.Braintreepayments.Api.Card {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api.card']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api.card']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api.card']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "com.braintreepayments.api.card";
+		public const string LibraryPackageName = "com.braintreepayments.api.card";
 
 		/// <summary>
 		/// The class name string must match the Register attribute. The constants above are

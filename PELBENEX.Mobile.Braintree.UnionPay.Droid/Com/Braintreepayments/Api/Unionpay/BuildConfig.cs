@@ -10,15 +10,15 @@ namespace Com.Braintreepayments.Api.Unionpay {
 	public sealed partial class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api.unionpay']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api.unionpay']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.braintreepayments.api.unionpay']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "com.braintreepayments.api.unionpay";
+		public const string LibraryPackageName = "com.braintreepayments.api.unionpay";
 
 		/// <summary>
 		/// The const fields above are copied into calling assemblies at compile time. Changing them
@@ -63,7 +63,7 @@ namespace Com.Braintreepayments.Api.Unionpay {
 		{
 			// Returns early when a peer already exists, so a second Java instance is never
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The no-argument constructor signature takes a null argument array.
