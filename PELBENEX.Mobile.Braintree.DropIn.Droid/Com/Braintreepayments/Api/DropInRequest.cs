@@ -76,13 +76,13 @@ namespace Com.Braintreepayments.Api
 
 			// The runtime type is passed instead of DropInRequest so that a managed subclass is
 			// created as its own Java type rather than as a plain DropInRequest.
-			var o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// For a managed subclass, StartCreateInstance only allocates the Java object, and its
 			// constructor runs in FinishCreateInstance after SetHandle. Any virtual call the Java
 			// constructor makes back into managed code therefore finds this peer already attached.
 			// TransferLocalRef hands the local reference to the wrapper, which takes ownership of
 			// it.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -100,8 +100,8 @@ namespace Com.Braintreepayments.Api
 				// A null parcel reaches Java as a null reference. It is not checked on the managed
 				// side.
 				__args [0] = new JniArgumentValue ((@in == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @in).Handle);
-				var o = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __args);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
 			} finally {
 				// This keeps the Parcel wrapper, and with it the Java reference behind the raw
