@@ -28,24 +28,24 @@ card.SetNumber (args.Length > 0 ? args [0] : "378282246310005");
 card.SetExpirationMonth ("11");
 card.SetExpirationYear ("2030");
 card.SetCvv ("1234");
-var tokenized = new Tokenized ();
+var tokenized = new TokenizeCallback ();
 new CardClient (new BraintreeClient (activity, authorization)).Tokenize (card, tokenized);
 Console.WriteLine (tokenized.Error == null ? $"Tokenized card: {tokenized.Nonce!.CardType} ending in {tokenized.Nonce.LastFour}" : $"Card not tokenized: {tokenized.Error.Message}");
 
-var mostRecent = new MostRecent ();
+var mostRecent = new MostRecentCallback ();
 dropIn.FetchMostRecentPaymentMethod (activity, mostRecent);
 var result = mostRecent.Result;
 Console.WriteLine (result?.PaymentMethodNonce == null
 	? $"No payment method yet{(mostRecent.Error == null ? "" : ": " + mostRecent.Error.Message)}"
 	: $"Most recent payment method: {result.PaymentMethodType!.CanonicalName} {result.PaymentDescription} (nonce {result.PaymentMethodNonce.String})");
 
-sealed class Tokenized : Java.Lang.Object, ICardTokenizeCallback {
+sealed class TokenizeCallback : Java.Lang.Object, ICardTokenizeCallback {
 	public CardNonce? Nonce;
 	public Java.Lang.Exception? Error;
 	public void OnResult (CardNonce? p0, Java.Lang.Exception? p1) => (Nonce, Error) = (p0, p1);
 }
 
-sealed class MostRecent : Java.Lang.Object, IFetchMostRecentPaymentMethodCallback {
+sealed class MostRecentCallback : Java.Lang.Object, IFetchMostRecentPaymentMethodCallback {
 	public DropInResult? Result;
 	public Java.Lang.Exception? Error;
 	public void OnResult (DropInResult? p0, Java.Lang.Exception? p1) => (Result, Error) = (p0, p1);

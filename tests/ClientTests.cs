@@ -71,7 +71,7 @@ public class ClientTests {
 		}
 	}
 
-	static UnionPayCard UnionPayCard (string number, string? phone)
+	static UnionPayCard NewUnionPayCard (string number, string? phone)
 	{
 		var card = new UnionPayCard ();
 		card.SetNumber (number);
@@ -94,7 +94,7 @@ public class ClientTests {
 		Assert.Equal ((true, true), (unionPay.Result!.IsUnionPay, unionPay.Result.IsSupported));
 		Assert.Equal ((false, false), (visa.Result!.IsUnionPay, visa.Result.IsSupported));
 
-		var card = UnionPayCard ("6212345678901265", "13800138000");
+		var card = NewUnionPayCard ("6212345678901265", "13800138000");
 		var enrolled = new EnrollCallback ();
 		client.Enroll (card, enrolled);
 		Assert.True (enrolled.Result!.IsSmsCodeRequired);
@@ -113,11 +113,11 @@ public class ClientTests {
 	{
 		var client = new UnionPayClient (new BraintreeClient (App.Activity (), App.Authorization));
 		var noPhone = new EnrollCallback ();
-		client.Enroll (UnionPayCard ("6212345678901265", null), noPhone);
+		client.Enroll (NewUnionPayCard ("6212345678901265", null), noPhone);
 		Assert.Null (noPhone.Result);
 		Assert.Contains ("mobilePhoneNumber", noPhone.Error!.Message);
 
-		var card = UnionPayCard ("6212345678901265", "13800138000");
+		var card = NewUnionPayCard ("6212345678901265", "13800138000");
 		var enrolled = new EnrollCallback ();
 		client.Enroll (card, enrolled);
 		var noEnrollment = new CardCallback ();

@@ -8,7 +8,7 @@ using Xunit;
 namespace Bindings.Tests;
 
 public class DataTypesTests {
-	static GooglePayRequest GooglePay ()
+	static GooglePayRequest FullGooglePayRequest ()
 	{
 		var request = new GooglePayRequest {
 			AllowPrepaidCards = true, BillingAddressFormat = WalletConstants.BillingAddressFormatFull, BillingAddressRequired = true,
@@ -27,7 +27,7 @@ public class DataTypesTests {
 	[Fact]
 	public void GooglePayRequestKeepsItsOptionsAndBuildsThePaymentDataJson ()
 	{
-		var request = GooglePay ();
+		var request = FullGooglePayRequest ();
 		Assert.True (request.AllowPrepaidCards && request.BillingAddressRequired && request.EmailRequired && request.PayPalEnabled && request.PhoneNumberRequired && request.ShippingAddressRequired);
 		Assert.Equal (("DE", "TEST", "gm-7", "Tea Shop"), (request.CountryCode, request.Environment, request.GoogleMerchantId, request.GoogleMerchantName));
 		Assert.Equal ((WalletConstants.BillingAddressFormatFull, "FULL"), (request.BillingAddressFormat, request.BillingAddressFormatToString ()));
@@ -59,7 +59,7 @@ public class DataTypesTests {
 	[Fact]
 	public void GooglePayJsonMembersAnswerNullForATypeNeverSet ()
 	{
-		var request = GooglePay ();
+		var request = FullGooglePayRequest ();
 		request.BillingAddressFormat = WalletConstants.BillingAddressFormatMin;
 
 		Assert.Null (request.GetAllowedPaymentMethod ("PAYPAL"));

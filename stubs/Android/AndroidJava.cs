@@ -174,7 +174,7 @@ namespace StandIn.Android {
 
 		internal static void Register ()
 		{
-			Throwable ();
+			JsonException ();
 			Vm.Define ("org/json/JSONObject")
 				.Init ("()V", (o, a) => o.Native = new OrderedDictionary<string, object?> ())
 				.Init ("(Ljava/lang/String;)V", (o, a) => o.Native = ((JObject) Parse ((string) a [0]!, "{")!).Native)
@@ -191,7 +191,7 @@ namespace StandIn.Android {
 				.Def ("toString.()Ljava/lang/String;", (o, a) => Text (o, quoted: true));
 		}
 
-		static void Throwable () => JavaCore.Throwable ("org/json/JSONException", "java/lang/Exception");
+		static void JsonException () => JavaCore.Throwable ("org/json/JSONException", "java/lang/Exception");
 
 		static object? Put (JObject o, object?[] a)
 		{
@@ -249,8 +249,8 @@ namespace StandIn.Android {
 	public static class WalletJava {
 		internal static void Register ()
 		{
-			Builder ("com/google/android/gms/wallet/TransactionInfo", ("Ljava/lang/String;", "getTotalPrice"), ("I", "getTotalPriceStatus"), ("Ljava/lang/String;", "getCurrencyCode"));
-			var shipping = Builder ("com/google/android/gms/wallet/ShippingAddressRequirements", ("Ljava/util/ArrayList;", "getAllowedCountryCodes"));
+			ValueWithBuilder ("com/google/android/gms/wallet/TransactionInfo", ("Ljava/lang/String;", "getTotalPrice"), ("I", "getTotalPriceStatus"), ("Ljava/lang/String;", "getCurrencyCode"));
+			var shipping = ValueWithBuilder ("com/google/android/gms/wallet/ShippingAddressRequirements", ("Ljava/util/ArrayList;", "getAllowedCountryCodes"));
 			Vm.Class (shipping.Name + "$Builder").Def ("addAllowedCountryCode.(Ljava/lang/String;)Lcom/google/android/gms/wallet/ShippingAddressRequirements$Builder;", (o, a) => {
 				var target = (JObject) o ["target"]!;
 				target ["allowedCountryCodes"] ??= JavaUtil.NewList (new object? [0]);
@@ -262,12 +262,12 @@ namespace StandIn.Android {
 		}
 
 		/// <summary>A Parcelable value class made through newBuilder(), with a builder setter per property.</summary>
-		static JClass Builder (string name, params (string Type, string Getter) [] props)
+		static JClass ValueWithBuilder (string name, params (string Type, string Getter) [] props)
 		{
 			var c = Vm.Define (name).Parcelable ();
 			var b = Vm.Define (name + "$Builder").Def ($"build.()L{name};", (o, a) => o ["target"]);
 			foreach (var (type, getter) in props) {
-				c.Prop (type, getter, setter: false);
+				c.Prop (type, getter, withSetter: false);
 				var field = Beans.FieldName (getter);
 				b.Def ($"set{getter.Substring (3)}.({type})L{name}$Builder;", (o, a) => { ((JObject) o ["target"]!) [field] = a [0]; return o; });
 			}

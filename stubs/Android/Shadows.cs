@@ -18,14 +18,14 @@ namespace StandIn {
 		/// <summary>The extra under which the stand-in Google Pay screen returns its payment data JSON.</summary>
 		public const string ExtraPaymentData = "com.google.android.gms.wallet.PaymentData";
 
-		static JObject J (global::Java.Lang.Object o) => (JObject) Vm.Deref (o.Handle)!;
+		static JObject JavaSide (global::Java.Lang.Object o) => (JObject) Vm.Deref (o.Handle)!;
 
-		public static void InstallPackage (Context context, string packageName) => AndroidJava.State (J (context)).InstalledPackages.Add (packageName);
+		public static void InstallPackage (Context context, string packageName) => AndroidJava.State (JavaSide (context)).InstalledPackages.Add (packageName);
 
 		/// <summary>The oldest activity this one started for result and has not been read yet.</summary>
 		public static IntentForResult? NextStartedActivityForResult (Activity activity)
 		{
-			var started = AndroidJava.State (J (activity)).StartedForResult;
+			var started = AndroidJava.State (JavaSide (activity)).StartedForResult;
 			if (started.Count == 0)
 				return null;
 			var (intent, code) = started [0];
@@ -33,22 +33,22 @@ namespace StandIn {
 			return new IntentForResult (Bind.Wrap<Intent> (intent)!, code);
 		}
 
-		public static int ResultCode (Activity activity) => AndroidJava.State (J (activity)).ResultCode;
-		public static Intent? ResultIntent (Activity activity) => Bind.Wrap<Intent> (AndroidJava.State (J (activity)).ResultData);
-		public static string? PendingBrowserSwitchUrl (Activity activity) => AndroidJava.State (J (activity)).PendingBrowserSwitch;
-		public static IReadOnlyList<(string Type, string? Name)> DropInEvents (Activity activity) => AndroidJava.State (J (activity)).DropInEvents.ToList ();
+		public static int ResultCode (Activity activity) => AndroidJava.State (JavaSide (activity)).ResultCode;
+		public static Intent? ResultIntent (Activity activity) => Bind.Wrap<Intent> (AndroidJava.State (JavaSide (activity)).ResultData);
+		public static string? PendingBrowserSwitchUrl (Activity activity) => AndroidJava.State (JavaSide (activity)).PendingBrowserSwitch;
+		public static IReadOnlyList<(string Type, string? Name)> DropInEvents (Activity activity) => AndroidJava.State (JavaSide (activity)).DropInEvents.ToList ();
 
 		/// <summary>The stand-in Google Pay screen's result Intent carrying the given payment data.</summary>
 		public static Intent GooglePayResult (string paymentDataJson) => new Intent ().PutExtra (ExtraPaymentData, paymentDataJson);
 
 		/// <summary>Attaches a fragment to the activity that hosts it.</summary>
-		public static void AddFragment (FragmentActivity activity, Fragment fragment) => J (fragment) ["host"] = J (activity);
+		public static void AddFragment (FragmentActivity activity, Fragment fragment) => JavaSide (fragment) ["host"] = JavaSide (activity);
 
 		/// <summary>Fills a view model's vaulted payment methods, as the Drop-in screen does.</summary>
 		public static void SetVaultedPaymentMethods (ViewModel viewModel, params Java.Lang.Object [] nonces) =>
-			J (viewModel) ["vaultedPaymentMethods"] = JavaUtil.NewList (nonces.Select (n => (object?) J (n)));
+			JavaSide (viewModel) ["vaultedPaymentMethods"] = JavaUtil.NewList (nonces.Select (JavaSide));
 
 		public static IReadOnlyList<Java.Lang.Object> VaultedPaymentMethods (ViewModel viewModel) =>
-			JavaUtil.Items ((JObject) J (viewModel) ["vaultedPaymentMethods"]!).Select (n => Bind.Wrap<Java.Lang.Object> (n)!).ToList ();
+			JavaUtil.Items ((JObject) JavaSide (viewModel) ["vaultedPaymentMethods"]!).Select (n => Bind.Wrap<Java.Lang.Object> (n)!).ToList ();
 	}
 }

@@ -6,13 +6,13 @@ using System.Linq;
 
 namespace StandIn.Jvm {
 	public static class Beans {
-		/// <summary>A getter (and, unless setter is null, a setter "setXxx") over one field; the field
+		/// <summary>A getter (and, unless withSetter is false, a setter "setXxx") over one field; the field
 		/// takes part in the class's Parcelable form.</summary>
-		public static JClass Prop (this JClass c, string type, string getter, bool setter = true)
+		public static JClass Prop (this JClass c, string type, string getter, bool withSetter = true)
 		{
 			var field = FieldName (getter);
 			c.Def ($"{getter}.(){type}", (o, a) => o.Fields.TryGetValue (field, out var v) ? v : Default (type));
-			if (setter)
+			if (withSetter)
 				c.Def ($"set{char.ToUpperInvariant (field [0])}{field.Substring (1)}.({type})V", (o, a) => o [field] = a [0]);
 			c.ParcelFields.Add ((field, type));
 			return c;

@@ -294,7 +294,7 @@ namespace StandIn.Jvm {
 			try {
 				return call ();
 			} catch (JavaException e) {
-				throw (Exception) Java.Lang.Object.GetObject<Java.Lang.Throwable> (NewRef (e.Throwable), JniHandleOwnership.TransferLocalRef)!;
+				throw Java.Lang.Object.GetObject<Java.Lang.Throwable> (NewRef (e.Throwable), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

@@ -90,9 +90,10 @@ namespace Java.Interop {
 				return ctor ?? throw Vm.Throw ("java/lang/NoSuchMethodError", $"{members.JniPeerTypeName}.<init>{sig}");
 			}
 
-			/// <summary>Virtual for the bound type (and Invokers); for a subclass of it, a call on the class of
-			/// its own peer members, so a managed override does not loop back into itself.</summary>
-			unsafe object? Invoke (string id, IJavaPeerable self, JniArgumentValue* parameters, bool isVirtual)
+			/// <summary>Virtual for the bound type (and Invokers), and always for an abstract method; for a subclass
+			/// of the bound type, a call on the class of its own peer members, so a managed override does not loop
+			/// back into itself.</summary>
+			unsafe object? Invoke (string id, IJavaPeerable self, JniArgumentValue* parameters, bool isAbstract)
 			{
 				var args = Vm.ReadArgs (id, parameters);
 				return Vm.Run (() => {
@@ -100,7 +101,7 @@ namespace Java.Interop {
 						throw Vm.Throw ("java/lang/NoSuchMethodError", $"{members.JniPeerTypeName}.{id}");
 					var o = Vm.Deref (self.PeerReference.Handle) as JObject
 						?? throw Vm.Throw ("java/lang/NullPointerException", $"{id} on a disposed or null peer");
-					var target = isVirtual || self.GetType () == members.ManagedPeerType ? o.Class : self.JniPeerMembers.Class;
+					var target = isAbstract || self.GetType () == members.ManagedPeerType ? o.Class : self.JniPeerMembers.Class;
 					var m = target.Find (id) ?? throw Vm.Throw ("java/lang/AbstractMethodError", $"{target.Name}.{id}");
 					return m (o, args);
 				});

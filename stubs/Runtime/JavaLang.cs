@@ -203,7 +203,7 @@ namespace StandIn.Jvm {
 				.Def ("toString.()Ljava/lang/String;", (o, a) => o ["name"]);
 		}
 
-		/// <summary>A throwable class with the two constructors Java-side code uses.</summary>
+		/// <summary>A throwable class with a no-argument and a message constructor.</summary>
 		public static JClass Throwable (string name, string super) =>
 			Vm.Define (name, super)
 				.Init ("()V", (o, a) => null)

@@ -8,8 +8,8 @@ namespace StandIn.Sdk {
 		{
 			Vm.Define (Api + "card/BuildConfig").Init ("()V", (o, a) => null);
 			Vm.Define (Api + "CardNonce", Api + "PaymentMethodNonce")
-				.Prop ("Ljava/lang/String;", "getCardType", setter: false)
-				.Prop ("Ljava/lang/String;", "getLastFour", setter: false)
+				.Prop ("Ljava/lang/String;", "getCardType", withSetter: false)
+				.Prop ("Ljava/lang/String;", "getLastFour", withSetter: false)
 				.Parcelable ();
 			var card = Vm.Define (Api + "Card").Init ("()V", (o, a) => null);
 			foreach (var getter in new [] { "getNumber", "getExpirationMonth", "getExpirationYear", "getCvv" })
@@ -37,12 +37,12 @@ namespace StandIn.Sdk {
 			var info = Vm.Define (Api + "ThreeDSecureInfo").Init ("()V", (o, a) => null);
 			foreach (var getter in new [] { "getAcsTransactionId", "getAuthenticationTransactionStatus", "getAuthenticationTransactionStatusReason",
 				"getCavv", "getDsTransactionId", "getEciFlag", "getEnrolled" })
-				info.Prop ("Ljava/lang/String;", getter, setter: false);
-			info.Prop ("Z", "isLiabilityShiftPossible", setter: false).Prop ("Z", "isLiabilityShifted", setter: false);
+				info.Prop ("Ljava/lang/String;", getter, withSetter: false);
+			info.Prop ("Z", "isLiabilityShiftPossible", withSetter: false).Prop ("Z", "isLiabilityShifted", withSetter: false);
 			foreach (var getter in new [] { "getLookupTransactionStatus", "getLookupTransactionStatusReason", "getParesStatus", "getStatus",
 				"getThreeDSecureAuthenticationId", "getThreeDSecureServerTransactionId", "getThreeDSecureVersion" })
-				info.Prop ("Ljava/lang/String;", getter, setter: false);
-			info.Prop ("Z", "wasVerified", setter: false).Prop ("Ljava/lang/String;", "getXid", setter: false).Parcelable ();
+				info.Prop ("Ljava/lang/String;", getter, withSetter: false);
+			info.Prop ("Z", "wasVerified", withSetter: false).Prop ("Ljava/lang/String;", "getXid", withSetter: false).Parcelable ();
 		}
 
 		/// <summary>A card nonce for the number, saved as the most recent payment method of the client's authorization.</summary>
@@ -56,8 +56,8 @@ namespace StandIn.Sdk {
 		static void RegisterUnionPay ()
 		{
 			Vm.Define (Api + "unionpay/BuildConfig").Init ("()V", (o, a) => null);
-			Vm.Define (Api + "UnionPayCapabilities").Prop ("Z", "isUnionPay", setter: false).Prop ("Z", "isSupported", setter: false);
-			Vm.Define (Api + "UnionPayEnrollment").Prop ("Ljava/lang/String;", "getId", setter: false).Prop ("Z", "isSmsCodeRequired", setter: false);
+			Vm.Define (Api + "UnionPayCapabilities").Prop ("Z", "isUnionPay", withSetter: false).Prop ("Z", "isSupported", withSetter: false);
+			Vm.Define (Api + "UnionPayEnrollment").Prop ("Ljava/lang/String;", "getId", withSetter: false).Prop ("Z", "isSmsCodeRequired", withSetter: false);
 			var card = Vm.Define (Api + "UnionPayCard").Init ("()V", (o, a) => null);
 			foreach (var getter in new [] { "getNumber", "getExpirationMonth", "getExpirationYear", "getCvv", "getMobileCountryCode", "getMobilePhoneNumber", "getEnrollmentId", "getSmsCode" })
 				card.Prop ("Ljava/lang/String;", getter);

@@ -82,10 +82,10 @@ namespace StandIn.Sdk {
 				"EDIT_CARD_NUMBER", "SEND_ANALYTICS", "SHOW_VAULT_MANAGER", "SUPPORTED_PAYMENT_METHOD_SELECTED", "VAULTED_PAYMENT_METHOD_SELECTED" });
 
 			Vm.Define (Api + "DropInResult").Init ("()V", (o, a) => null)
-				.Prop ("Ljava/lang/String;", "getDeviceData", setter: false)
-				.Prop ("Ljava/lang/String;", "getPaymentDescription", setter: false)
-				.Prop ("Lcom/braintreepayments/api/PaymentMethodNonce;", "getPaymentMethodNonce", setter: false)
-				.Prop ($"L{PaymentMethodType};", "getPaymentMethodType", setter: false)
+				.Prop ("Ljava/lang/String;", "getDeviceData", withSetter: false)
+				.Prop ("Ljava/lang/String;", "getPaymentDescription", withSetter: false)
+				.Prop ("Lcom/braintreepayments/api/PaymentMethodNonce;", "getPaymentMethodNonce", withSetter: false)
+				.Prop ($"L{PaymentMethodType};", "getPaymentMethodType", withSetter: false)
 				.Parcelable ();
 
 			Vm.DefineInterface (Api + "DropInResultCallback");
@@ -113,7 +113,7 @@ namespace StandIn.Sdk {
 						return null;
 					state.PendingBrowserSwitch = null;
 					var returned = state.Intent == null ? null : AndroidJava.IntentOf (state.Intent).Data;
-					var result = Vm.New ("com/braintreepayments/api/BrowserSwitchResult", "(ILandroid/net/Uri;)V", returned == null ? 2 : 1, returned);
+					var result = Vm.New ("com/braintreepayments/api/BrowserSwitchResult", "(ILandroid/net/Uri;)V", returned == null ? Com.Braintreepayments.Api.BrowserSwitchStatus.Canceled : Com.Braintreepayments.Api.BrowserSwitchStatus.Success, returned);
 					return PayPalResult (o, result, (nonce, error) => Vm.Call (a [1]!, "onResult.(Lcom/braintreepayments/api/DropInResult;Ljava/lang/Exception;)V", nonce == null ? null : DropInResult (nonce), error));
 				});
 

@@ -38,13 +38,13 @@ namespace StandIn.Sdk {
 			PerType (request, "allowedAuthMethods", "setAllowedAuthMethods", "getAllowedAuthMethodsForType", "Lorg/json/JSONArray;");
 			PerType (request, "allowedCardNetworks", "setAllowedCardNetworks", "getAllowedCardNetworksForType", "Lorg/json/JSONArray;");
 			request
-				.Def ("billingAddressFormatToString.()Ljava/lang/String;", (o, a) => (int) (o ["billingAddressFormat"] ?? 0) == 1 ? "FULL" : "MIN")
+				.Def ("billingAddressFormatToString.()Ljava/lang/String;", (o, a) => (int) (o ["billingAddressFormat"] ?? global::Android.Gms.Wallet.WalletConstants.BillingAddressFormatMin) == global::Android.Gms.Wallet.WalletConstants.BillingAddressFormatFull ? "FULL" : "MIN")
 				.Def ("toJson.()Ljava/lang/String;", (o, a) => JsonJava.Text (PaymentDataRequest (o), quoted: true))
 				.Parcelable ();
 
 			Vm.Define (Api + "GooglePayCardNonce", Api + "PaymentMethodNonce")
-				.Prop ("Ljava/lang/String;", "getCardType", setter: false)
-				.Prop ("Ljava/lang/String;", "getLastFour", setter: false)
+				.Prop ("Ljava/lang/String;", "getCardType", withSetter: false)
+				.Prop ("Ljava/lang/String;", "getLastFour", withSetter: false)
 				.Parcelable ();
 			Vm.Define (Api + "GooglePayActivity", "androidx/appcompat/app/AppCompatActivity").Init ("()V", (o, a) => null);
 			foreach (var callback in new [] { "IsReadyToPay", "RequestPayment", "OnActivityResult", "GetTokenizationParameters" })
@@ -101,7 +101,7 @@ namespace StandIn.Sdk {
 							},
 						};
 						var parameters = new JObject (Vm.Class ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters")) { ["parameters"] = bundle };
-						Result (parameters, JavaUtil.NewList (CardNetworks.Select (n => (object?) JavaCore.Box (n.Network))));
+						Result (parameters, JavaUtil.NewList (CardNetworks.Select (n => JavaCore.Box (n.Network))));
 					});
 				});
 		}

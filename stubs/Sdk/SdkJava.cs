@@ -62,8 +62,8 @@ namespace StandIn.Sdk {
 			JavaCore.Throwable (Api + "BraintreeException", "java/lang/Exception");
 			JavaCore.Throwable (Api + "UserCanceledException", Api + "BraintreeException");
 			Vm.Define (Api + "Configuration")
-				.Prop ("Ljava/lang/String;", "getEnvironment", setter: false)
-				.Prop ("Ljava/lang/String;", "getMerchantId", setter: false);
+				.Prop ("Ljava/lang/String;", "getEnvironment", withSetter: false)
+				.Prop ("Ljava/lang/String;", "getMerchantId", withSetter: false);
 			Vm.DefineInterface (Api + "ConfigurationCallback");
 			Vm.Define (Api + "BraintreeClient")
 				.Init ("(Landroid/content/Context;Ljava/lang/String;)V", (o, a) => { o ["context"] = a [0]; return o ["authorization"] = a [1]; })
@@ -72,14 +72,14 @@ namespace StandIn.Sdk {
 					return Vm.Call (a [0]!, "onResult.(Lcom/braintreepayments/api/Configuration;Ljava/lang/Exception;)V", config, error);
 				});
 			Vm.Define (Api + "PaymentMethodNonce")
-				.Prop ("Ljava/lang/String;", "getString", setter: false)
+				.Prop ("Ljava/lang/String;", "getString", withSetter: false)
 				.Parcelable ();
 
 			Vm.DefineInterface (Api + "PreferredPaymentMethodsCallback");
 			Vm.Define (Api + "PreferredPaymentMethodsResult")
 				.Init ("()V", (o, a) => null)
-				.Prop ("Z", "isPayPalPreferred", setter: false)
-				.Prop ("Z", "isVenmoPreferred", setter: false)
+				.Prop ("Z", "isPayPalPreferred", withSetter: false)
+				.Prop ("Z", "isVenmoPreferred", withSetter: false)
 				.Def ("isPayPalPreferred.(Z)Lcom/braintreepayments/api/PreferredPaymentMethodsResult;", (o, a) => { o ["payPalPreferred"] = a [0]; return o; })
 				.Def ("isVenmoPreferred.(Z)Lcom/braintreepayments/api/PreferredPaymentMethodsResult;", (o, a) => { o ["venmoPreferred"] = a [0]; return o; });
 			Vm.Define (Api + "PreferredPaymentMethodsClient")
@@ -107,8 +107,7 @@ namespace StandIn.Sdk {
 			var m = TokenizationKey.Match (authorization);
 			if (!m.Success)
 				return (null, Error ("Authorization provided is invalid: " + authorization));
-			var config = new JObject (Vm.Class (Api + "Configuration")) { ["environment"] = m.Groups [1].Value, ["merchantId"] = m.Groups [2].Value };
-			return (config, null);
+			return (new JObject (Vm.Class (Api + "Configuration")) { ["environment"] = m.Groups [1].Value, ["merchantId"] = m.Groups [2].Value }, null);
 		}
 
 		public static string Authorization (JObject client) => (string) ((JObject) client ["braintreeClient"]!) ["authorization"]!;

@@ -13,10 +13,10 @@ namespace StandIn.Sdk {
 			Vm.Define (Api + "PayPalRequest").Init ("()V", (o, a) => null).Parcelable ();
 			Vm.Define (Api + "PayPalCheckoutRequest", Api + "PayPalRequest")
 				.Init ("(Ljava/lang/String;)V", (o, a) => o ["amount"] = a [0])
-				.Prop ("Ljava/lang/String;", "getAmount", setter: false)
+				.Prop ("Ljava/lang/String;", "getAmount", withSetter: false)
 				.Parcelable ();
 			Vm.Define (Api + "PayPalAccountNonce", Api + "PaymentMethodNonce")
-				.Prop ("Ljava/lang/String;", "getEmail", setter: false)
+				.Prop ("Ljava/lang/String;", "getEmail", withSetter: false)
 				.Parcelable ();
 			Vm.DefineInterface (Api + "PayPalFlowStartedCallback");
 			Vm.DefineInterface (Api + "PayPalBrowserSwitchResultCallback");
@@ -46,7 +46,7 @@ namespace StandIn.Sdk {
 		static object? PayPalResult (JObject client, JObject? browserSwitchResult, Action<JObject?, JObject?> result) =>
 			WithConfiguration (client, error => result (null, error), config => {
 				var url = browserSwitchResult == null ? null : (string?) ((JObject?) browserSwitchResult ["deepLinkUrl"])?.Native;
-				if (browserSwitchResult == null || (int) browserSwitchResult ["status"]! == 2 || url?.Contains ("/cancel") == true)
+				if (browserSwitchResult == null || (int) browserSwitchResult ["status"]! == Com.Braintreepayments.Api.BrowserSwitchStatus.Canceled || url?.Contains ("/cancel") == true)
 					result (null, Error ("User canceled PayPal.", Api + "UserCanceledException"));
 				else if (url == null)
 					result (null, Error ("The browser returned without a URL"));
